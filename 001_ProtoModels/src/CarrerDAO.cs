@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+
+namespace ProtoModels
+{
+    public class CarrerDAO
+    {
+        /// <summary>
+        /// Null until assigned; stage order is kept as stored.
+        /// </summary>
+        public List<CarrerStageDAO> stages { get; set; }
+
+        public int flag { get; set; }
+
+        public String name { get; set; }
+
+    }
+}

@@ -1,0 +1,37 @@
+using System;
+using System.Collections.Generic;
+
+namespace ProtoModels
+{
+	public class CityBossesData
+	{
+		public class CityBossPlayerData
+		{
+			public String id;
+
+			public int timesPlayed;
+
+            public int timesWon;
+
+
+            public int challengesWon;
+        }
+
+		public class CityBossData
+		{
+			public String id;
+
+			public List<CityBossPlayerData> playersData { get; set; }
+
+			public int timesPlayed;
+
+            /// <summary>
+            /// Boss-level totals are stored apart from playersData; nothing here recomputes them
+            /// from the per-player entries.
+            /// </summary>
+            public int timesWon;
+		}
+
+		public List<CityBossData> bosses { set; get; }
+	}
+}

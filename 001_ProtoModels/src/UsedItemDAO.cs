@@ -1,0 +1,22 @@
+using System;
+
+namespace ProtoModels
+{
+    /// <summary>
+    /// Held in OwnedItemsDAO.usedItems; PlayerModel.usedItems uses UsedItemProperty instead.
+    /// </summary>
+    public class UsedItemDAO
+    {
+        public String name { get; set; }
+
+        public long purchaseTime { get; set; }
+
+        public long lastCheckTime { get; set; }
+
+        public long timeLeft { get; set; }
+
+        public long totalDuration { get; set; }
+
+        public long count { get; set; }
+    }
+}
