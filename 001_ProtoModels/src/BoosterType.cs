@@ -1,0 +1,6 @@
+namespace ProtoModels
+{
+    public enum BoosterType
+    {
+    }
+}

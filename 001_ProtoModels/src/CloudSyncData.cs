@@ -1,0 +1,13 @@
+using ProtoBuf;
+
+namespace ProtoModels
+{
+    [ProtoContract]
+    public class CloudSyncData
+    {
+        [ProtoContract]
+        public class CloudSyncFile
+        {
+        }
+    }
+}

@@ -1,0 +1,13 @@
+using ProtoBuf;
+
+namespace ProtoModels
+{
+    [ProtoContract]
+    public class EventLog
+    {
+        [ProtoContract]
+        public class Event
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace FBModels
+{
+    [ProtoContract]
+    public class Response
+    {
+    }
+}

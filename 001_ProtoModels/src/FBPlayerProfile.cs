@@ -1,0 +1,17 @@
+using ProtoBuf;
+
+namespace ProtoModels
+{
+    [ProtoContract]
+    public class FBPlayerProfile
+    {
+        [ProtoContract]
+        public class Picture
+        {
+            [ProtoContract]
+            public class Data
+            {
+            }
+        }
+    }
+}

@@ -1,0 +1,17 @@
+using ProtoBuf;
+
+namespace ProtoModels
+{
+    [ProtoContract]
+    public class PlayerPositions
+    {
+        [ProtoContract]
+        public class PlayerPosition
+        {
+            [ProtoContract]
+            public class LeadPosition
+            {
+            }
+        }
+    }
+}

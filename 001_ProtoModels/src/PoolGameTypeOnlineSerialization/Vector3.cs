@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace ProtoModels.PoolGameTypeOnlineSerialization
+{
+    [ProtoContract]
+    public class Vector3
+    {
+    }
+}

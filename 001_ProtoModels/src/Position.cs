@@ -1,0 +1,18 @@
+using ProtoBuf;
+
+namespace ProtoModels
+{
+    [ProtoContract]
+    public class Position
+    {
+        [ProtoContract]
+        public class positionData
+        {
+        }
+
+        [ProtoContract]
+        public class PositionDataValue
+        {
+        }
+    }
+}

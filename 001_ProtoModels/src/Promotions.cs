@@ -1,0 +1,13 @@
+using ProtoBuf;
+
+namespace ProtoModels
+{
+    [ProtoContract]
+    public class Promotions
+    {
+        [ProtoContract]
+        public class Promotion
+        {
+        }
+    }
+}

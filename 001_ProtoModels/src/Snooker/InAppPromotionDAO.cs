@@ -1,0 +1,18 @@
+using ProtoBuf;
+
+namespace ProtoModels.Snooker
+{
+    [ProtoContract]
+    public class InAppPromotionDAO
+    {
+        [ProtoContract]
+        public class ABBucket
+        {
+        }
+
+        [ProtoContract]
+        public class PromotionPersistentObject
+        {
+        }
+    }
+}

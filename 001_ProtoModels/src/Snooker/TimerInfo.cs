@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace ProtoModels.Snooker
+{
+    [ProtoContract]
+    public class TimerInfo
+    {
+    }
+}
