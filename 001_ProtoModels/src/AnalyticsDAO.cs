@@ -1,8 +1,11 @@
+using ProtoBuf;
+
 namespace ProtoModels
 {
     /// <summary>
     /// Versioned on its own; version here is independent of PlayerModel.version.
     /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class AnalyticsDAO
     {
         public int version { get; set; }

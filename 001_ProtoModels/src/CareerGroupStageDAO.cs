@@ -1,9 +1,12 @@
+using ProtoBuf;
+
 namespace ProtoModels
 {
     /// <summary>
     /// The properties pass values straight to the backing fields without checks, so negative values
     /// are accepted.
     /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class CareerGroupStageDAO
     {
         int _timesPlayed;

@@ -1,7 +1,9 @@
 using System;
+using ProtoBuf;
 
 namespace ProtoModels
 {
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class CarrerStageDAO
     {
         /// <summary>

@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using ProtoBuf;
 
 namespace ProtoModels
 {
+	[ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
 	public class CitiesData
 	{
+		[ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
 		public class CityPlayerData
 		{
 			public String id;
@@ -20,6 +23,7 @@ namespace ProtoModels
             public Boolean isShownWinStory;
         }
 
+		[ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
 		public class CityData
 		{
 			public String id;

@@ -1,10 +1,13 @@
 using System;
 using System.Collections.Generic;
+using ProtoBuf;
 
 namespace ProtoModels
 {
+	[ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
 	public class CityBossesData
 	{
+		[ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
 		public class CityBossPlayerData
 		{
 			public String id;
@@ -17,6 +20,7 @@ namespace ProtoModels
             public int challengesWon;
         }
 
+		[ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
 		public class CityBossData
 		{
 			public String id;

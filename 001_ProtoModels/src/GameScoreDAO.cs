@@ -1,8 +1,11 @@
+using ProtoBuf;
+
 namespace ProtoModels
 {
     /// <summary>
     /// Public fields for both players; all four start at 0 in a new instance.
     /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class GameScoreDAO
     {
         public int player1Pts;

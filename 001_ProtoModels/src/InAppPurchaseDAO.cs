@@ -1,10 +1,12 @@
 using System;
+using ProtoBuf;
 
 namespace ProtoModels
 {
     /// <summary>
     /// Entries of PlayerModel.purchases; nothing here rejects a repeated productId or receipt.
     /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class InAppPurchaseDAO
     {
         public int coins { get; set; }

@@ -1,10 +1,12 @@
 using System;
+using ProtoBuf;
 
 namespace ProtoModels
 {
     /// <summary>
     /// Shared by the LeagueDAO and TournamentDAO participant lists, so a change here affects both.
     /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class LeagueMemberDAO
     {
         public String name {set; get;}

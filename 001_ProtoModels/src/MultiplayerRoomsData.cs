@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using ProtoBuf;
 
 namespace ProtoModels
 {
@@ -7,11 +8,13 @@ namespace ProtoModels
     /// Per-room progress; nothing here keeps roomType or roomName unique across the entries in
     /// rooms.
     /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class MultiplayerRoomsData
     {
         public List<MultiplayerRoomData> rooms { get; set; }
 
 
+        [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
         public class MultiplayerRoomData
         {
             public int roomType { get; set; }
@@ -37,6 +40,7 @@ namespace ProtoModels
             /// for some rewards, and a new sponsorship is made available if that
             /// is a new iteration
             /// </summary>
+            [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
             public class RoomSponsorship
             {
                 public List<Sponsorship> sponsorships;
@@ -45,8 +49,10 @@ namespace ProtoModels
 
 				public long currentUpdateIteration;
 
+                [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
                 public class Sponsorship
                 {
+                    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
                     public class Reward
                     {
                         public Type type;
@@ -63,6 +69,7 @@ namespace ProtoModels
 
                     public Reward reward;
 
+                    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
                     public class Task
                     {
                         public Type type;

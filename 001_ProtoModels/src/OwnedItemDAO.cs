@@ -1,10 +1,12 @@
 using System;
+using ProtoBuf;
 
 namespace ProtoModels
 {
     /// <summary>
     /// Same members as UsedItemDAO, yet a distinct type with no conversion between them.
     /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class OwnedItemDAO
     {
         public String name { get; set; }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using ProtoBuf;
 
 namespace ProtoModels
 {
@@ -8,12 +9,14 @@ namespace ProtoModels
     /// stays null until assigned, including after loading data that lacks it; null-check before
     /// use.
     /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class PlayerModel
     {
         /// <summary>
         /// The isPidKnown and isFbDataKnown flags are stored independently of the string fields;
         /// nothing here keeps them consistent.
         /// </summary>
+        [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
         public class PlayerProfileData
         {
             public long timeLastSet { get; set; }
@@ -30,6 +33,7 @@ namespace ProtoModels
         /// Plain public fields rather than properties. Entries live in usageDataList, which nothing
         /// here caps in length.
         /// </summary>
+        [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
         public class UsageData
         {
             public long timeSessionStart;
@@ -40,6 +44,7 @@ namespace ProtoModels
             public int levelsPassed;
         }
 
+        [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
         public class GivenGiftsData
         {
             public int lastStageWhenGivenGift;

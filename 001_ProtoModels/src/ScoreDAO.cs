@@ -1,8 +1,11 @@
+using ProtoBuf;
+
 namespace ProtoModels
 {
     /// <summary>
     /// Medal counts per tournamentType; all three start at 0 in a new instance.
     /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class ScoreDAO
     {
         public int tournamentType { get; set; }

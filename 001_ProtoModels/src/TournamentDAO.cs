@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using ProtoBuf;
 
 namespace ProtoModels
 {
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class TournamentDAO
     {
         public List<LeagueMemberDAO> participants { get; set; }

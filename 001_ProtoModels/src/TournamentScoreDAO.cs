@@ -1,7 +1,9 @@
 using System.Collections.Generic;
+using ProtoBuf;
 
 namespace ProtoModels
 {
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class TournamentScoreDAO
     {
         /// <summary>

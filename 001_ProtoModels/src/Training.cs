@@ -1,5 +1,8 @@
+using ProtoBuf;
+
 namespace ProtoModels
 {
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class Training
     {
 

@@ -1,10 +1,12 @@
 using System;
+using ProtoBuf;
 
 namespace ProtoModels
 {
     /// <summary>
     /// Held in OwnedItemsDAO.usedItems; PlayerModel.usedItems uses UsedItemProperty instead.
     /// </summary>
+    [ProtoContract(ImplicitFields = ImplicitFields.AllPublic)]
     public class UsedItemDAO
     {
         public String name { get; set; }
