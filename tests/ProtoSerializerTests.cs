@@ -140,4 +140,78 @@ public class ProtoSerializerTests
         Assert.False(serializer.IsDefined(typeof(Unregistered)));
         Assert.Throws<InvalidOperationException>(() => Save(new Unregistered { value = 1 }));
     }
+
+    [Fact]
+    public void PlayerModelAndTheImplicitContractsInsideItKeepTheirValues()
+    {
+        var reward = new MultiplayerRoomsData.MultiplayerRoomData.RoomSponsorship.Sponsorship.Reward
+        {
+            type = MultiplayerRoomsData.MultiplayerRoomData.RoomSponsorship.Sponsorship.Reward.Type.ggdollars,
+            cost = 50,
+        };
+        var player = new PlayerModel
+        {
+            name = "Ana", coins = 1200, eloRating = 1510.5f, idNum = 9876543210L, isTestUser = true,
+            selectedCues = new List<string> { "oak", "carbon" },
+            profileData = new PlayerModel.PlayerProfileData { playerName = "ana_p", isPidKnown = true },
+            usageDataList = new List<PlayerModel.UsageData> { new PlayerModel.UsageData { timeSessionStart = 42L, coinsUsed = 7 } },
+            activeTraining = new List<Training> { new Training { statIndex = 2, statVal = 0.25f } },
+            multiplayerRoomsData = new MultiplayerRoomsData
+            {
+                rooms = new List<MultiplayerRoomsData.MultiplayerRoomData>
+                {
+                    new MultiplayerRoomsData.MultiplayerRoomData
+                    {
+                        roomName = "London", totalCashWon = 5000000000L,
+                        roomSponsorship = new MultiplayerRoomsData.MultiplayerRoomData.RoomSponsorship
+                        {
+                            sponsorships = new List<MultiplayerRoomsData.MultiplayerRoomData.RoomSponsorship.Sponsorship>
+                            {
+                                new MultiplayerRoomsData.MultiplayerRoomData.RoomSponsorship.Sponsorship { reward = reward, cueName = "gold" },
+                            },
+                        },
+                    },
+                },
+            },
+        };
+
+        var loaded = Load<PlayerModel>(Save(player));
+
+        Assert.Equal(("Ana", 1200, 1510.5f, 9876543210L, true), (loaded.name, loaded.coins, loaded.eloRating, loaded.idNum, loaded.isTestUser));
+        Assert.Equal(new[] { "oak", "carbon" }, loaded.selectedCues);
+        Assert.Equal(("ana_p", true), (loaded.profileData.playerName, loaded.profileData.isPidKnown));
+        var usage = Assert.Single(loaded.usageDataList);
+        Assert.Equal((42L, 7), (usage.timeSessionStart, usage.coinsUsed));
+        var training = Assert.Single(loaded.activeTraining);
+        Assert.Equal((2, 0.25f), (training.statIndex, training.statVal));
+        var room = Assert.Single(loaded.multiplayerRoomsData.rooms);
+        Assert.Equal(("London", 5000000000L), (room.roomName, room.totalCashWon));
+        var sponsorship = Assert.Single(room.roomSponsorship.sponsorships);
+        Assert.Equal(("gold", reward.type, 50), (sponsorship.cueName, sponsorship.reward.type, sponsorship.reward.cost));
+    }
+
+    [Fact]
+    public void CareerGroupKeepsItsImplicitScoreAndStageEntries()
+    {
+        var career = new CareerDAO
+        {
+            groups = new List<CareerGroupDAO>
+            {
+                new CareerGroupDAO
+                {
+                    id = 4,
+                    scores = new List<GameScoreDAO> { new GameScoreDAO { player1Pts = 11, player2Pts = 9, player2Games = 1 } },
+                    stages = new List<CareerGroupStageDAO> { new CareerGroupStageDAO { timesPlayed = 3, stars = 2 } },
+                },
+            },
+        };
+
+        var group = Assert.Single(Load<CareerDAO>(Save(career)).groups);
+
+        Assert.Equal(4, group.id);
+        var score = Assert.Single(group.scores);
+        Assert.Equal((11, 0, 9, 1), (score.player1Pts, score.player1Games, score.player2Pts, score.player2Games));
+        var stage = Assert.Single(group.stages);
+        Assert.Equal((3, 2), (stage.timesPlayed, stage.stars));
+    }
 }
