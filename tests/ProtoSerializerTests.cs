@@ -214,4 +214,29 @@ public class ProtoSerializerTests
         var stage = Assert.Single(group.stages);
         Assert.Equal((3, 2), (stage.timesPlayed, stage.stars));
     }
+
+    [Fact]
+    public void ExampleSavesAPlayerToTheFileAndPrintsWhatItLoads()
+    {
+        string file = Path.GetTempFileName();
+        TextWriter console = Console.Out;
+        var output = new StringWriter();
+        Console.SetOut(output);
+        try
+        {
+            Assert.Equal(0, Program.Main(new[] { file, "Ana", "1200" }));
+            Assert.Equal(1, Program.Main(new[] { file, "Ana", "many" }));
+        }
+        finally
+        {
+            Console.SetOut(console);
+        }
+
+        var lines = output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+        Assert.Equal("Ana: 1200 coins", lines[0]);
+        Assert.StartsWith("usage:", lines[1]);
+        var saved = Load<PlayerModel>(File.ReadAllBytes(file));
+        Assert.Equal(("Ana", 1200), (saved.name, saved.coins));
+        File.Delete(file);
+    }
 }
