@@ -121,6 +121,32 @@ public class ProtoSerializerTests
         Assert.Equal((3, 9, 120, true, 2), (copy.activeSeasonInterval.seasonId, active.eventInfo.namedEventId, active.eventInfo.score, active.isStarted, active.stageIndex));
     }
 
+    [Fact]
+    public void ListsAndLengthPrefixedItemsAreWrittenInsideTheStream()
+    {
+        var serializer = new ProtoSerializer();
+        var items = new List<OwnedItemDAO> { new OwnedItemDAO { name = "cue.oak", count = 2 }, new OwnedItemDAO { name = "chalk", count = 5 } };
+        var loadedItems = Load<List<OwnedItemDAO>>(Save(items));
+        Assert.Equal(new[] { ("cue.oak", 2L), ("chalk", 5L) }, loadedItems.ConvertAll(item => (item.name, item.count)));
+
+        using (var stream = new MemoryStream())
+        {
+            serializer.SerializeWithLengthPrefix(stream, new PlayerModel { name = "Ann", coins = 30 }, typeof(PlayerModel), PrefixStyle.Base128, 1);
+            serializer.SerializeWithLengthPrefix(stream, new PlayerModel { name = "Bo", coins = 45 }, typeof(PlayerModel), PrefixStyle.Base128, 1);
+            stream.Position = 0;
+            var players = new List<PlayerModel>(serializer.DeserializeItems<PlayerModel>(stream, PrefixStyle.Base128, 1));
+            Assert.Equal(new[] { ("Ann", 30), ("Bo", 45) }, players.ConvertAll(player => (player.name, player.coins)));
+        }
+    }
+
+    [Fact]
+    public void BytesCutShortFailWithEndOfStream()
+    {
+        byte[] bytes = Save(new PlayerModel { name = "Ana", coins = 1200 });
+
+        Assert.Throws<EndOfStreamException>(() => Load<PlayerModel>(bytes.AsSpan(0, bytes.Length - 1).ToArray()));
+    }
+
     [ProtoContract]
     public class Unregistered
     {
