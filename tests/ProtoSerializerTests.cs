@@ -91,6 +91,16 @@ public class ProtoSerializerTests
         Assert.Equal(("s1", 2, "c1"), (stage.stageId, stage.stars, stage.challenges[0].id));
         Assert.Null(stage.stats);
         Assert.Null(loaded.variantStages);
+
+        var onlineEvents = new OnlineEventsData
+        {
+            events = new List<OnlineEventsData.OnlineEventData>
+            {
+                new OnlineEventsData.OnlineEventData { id = "e1", stageStats = new OnlineEventsData.StageStats { timesPlayed = 4, totalCashSpent = 90 } },
+            },
+        };
+        var onlineEvent = Assert.Single(Load<OnlineEventsData>(Save(onlineEvents)).events);
+        Assert.Equal(("e1", 4, 0, 90), (onlineEvent.id, onlineEvent.stageStats.timesPlayed, onlineEvent.stageStats.timesPlayedSinceScoreIncrease, onlineEvent.stageStats.totalCashSpent));
     }
 
     [Fact]

@@ -86,7 +86,7 @@ namespace ProtoModels
             public string highestKnownRankName { get; set; }
 
             [ProtoMember(8)]
-            public int stageStats { get; set; }
+            public StageStats stageStats { get; set; }
 
             [ProtoMember(9)]
             public List<LikesData> likes { get; set; }
