@@ -6,7 +6,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
     /// afterwards.
     /// </summary>
     static ProtoSerializer() {
-		#pragma warning disable 0162
         // The capacity 313 equals the number of entries added below, keys 0 through 312, so the
         // dictionary never has to grow while it is filled; add a type here and this number should
         // rise with it.
@@ -357,6 +356,5 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         // This is the last key, 312, which makes 313 entries in all and matches the capacity given
         // when the dictionary was created.
         knownTypes.Add(typeof(ProtoModels.WinningsDAO), 312);
-        #pragma warning restore 0162
     }
 }
