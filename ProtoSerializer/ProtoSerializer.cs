@@ -21,9 +21,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         knownTypes.Add(typeof(ProtoModels.ABTestData), 1);
         knownTypes.Add(typeof(ProtoModels.ABTestData.TestData), 2);
         knownTypes.Add(typeof(ProtoModels.AchivementDAO), 3);
+        knownTypes.Add(typeof(ProtoModels.AchivementsDAO), 4);
         // Enum types such as this one take a key like any message type, so an enum used as a field
         // needs an entry too.
-        knownTypes.Add(typeof(ProtoModels.AchivementsDAO), 4);
         knownTypes.Add(typeof(ProtoModels.ActionLinkType), 5);
         knownTypes.Add(typeof(ProtoModels.ActiveTraining), 6);
         knownTypes.Add(typeof(ProtoModels.AdConfigModel), 7);
@@ -174,23 +174,23 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         knownTypes.Add(typeof(ProtoModels.PlayerModel.PlayerProfileData), 146);
         knownTypes.Add(typeof(ProtoModels.PlayerModel.UsageData), 147);
         knownTypes.Add(typeof(ProtoModels.PlayerPositions), 148);
-        // Types with the same short name in different namespaces, such as BoardState here and
-        // under ProtoModels.Snooker, are distinct entries with distinct keys, so lookups go by the
-        // full type and never by name.
         knownTypes.Add(typeof(ProtoModels.PlayerPositions.PlayerPosition), 149);
         knownTypes.Add(typeof(ProtoModels.PlayerPositions.PlayerPosition.LeadPosition), 150);
         knownTypes.Add(typeof(ProtoModels.PlayerProgressScoreDAO), 151);
         knownTypes.Add(typeof(ProtoModels.PlayerSkillDataDB), 152);
         knownTypes.Add(typeof(ProtoModels.PlayerSkillDataDB.Shot), 153);
+        // Vector3 appears under several namespaces, at keys 154, 171 and 285; each is a separate
+        // type and must keep its own key.
         knownTypes.Add(typeof(ProtoModels.PlayerSkillDataDB.Vector3), 154);
         knownTypes.Add(typeof(ProtoModels.PlayerTrainingStats), 155);
         knownTypes.Add(typeof(ProtoModels.PlayerTrainingStats.TrainingStage), 156);
         knownTypes.Add(typeof(ProtoModels.PlayerTrainingStats.TrainingStage.TrainingStatBonus), 157);
         knownTypes.Add(typeof(ProtoModels.PlayerTrainingStats.TrainingStage.TrainingTask), 158);
+        // Types with the same short name in different namespaces, such as BoardState here and
+        // under ProtoModels.Snooker, are distinct entries with distinct keys, so lookups go by the
+        // full type and never by name.
         knownTypes.Add(typeof(ProtoModels.PoolGameTypeOnlineSerialization.BoardState), 159);
         knownTypes.Add(typeof(ProtoModels.PoolGameTypeOnlineSerialization.BoardState.BallState), 160);
-        // Vector3 appears under several namespaces, at keys 154, 171 and 285; each is a separate
-        // type and must keep its own key.
         knownTypes.Add(typeof(ProtoModels.PoolGameTypeOnlineSerialization.Command), 161);
         knownTypes.Add(typeof(ProtoModels.PoolGameTypeOnlineSerialization.GameScore), 162);
         knownTypes.Add(typeof(ProtoModels.PoolGameTypeOnlineSerialization.GameScore.PlayerScore), 163);
@@ -206,8 +206,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         knownTypes.Add(typeof(ProtoModels.Position.positionData), 173);
         knownTypes.Add(typeof(ProtoModels.Position.PositionDataValue), 174);
         knownTypes.Add(typeof(ProtoModels.Positions), 175);
-        // Types such as SecureInt and SecureLong are registered like any other message, so values
-        // of these types nested in other messages are looked up through this same table.
         knownTypes.Add(typeof(ProtoModels.Promotions), 176);
         knownTypes.Add(typeof(ProtoModels.Promotions.Promotion), 177);
         knownTypes.Add(typeof(ProtoModels.RequestCache), 178);
@@ -218,12 +216,11 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         knownTypes.Add(typeof(ProtoModels.RoomDecoration.VariantGroup), 183);
         knownTypes.Add(typeof(ProtoModels.RoomDecoration.VisualObject), 184);
         knownTypes.Add(typeof(ProtoModels.ScoreDAO), 185);
+        // Types such as SecureInt and SecureLong are registered like any other message, so values
+        // of these types nested in other messages are looked up through this same table.
         knownTypes.Add(typeof(ProtoModels.SecureInt), 186);
         knownTypes.Add(typeof(ProtoModels.SecureLong), 187);
         knownTypes.Add(typeof(ProtoModels.ServerMessages), 188);
-        // The Snooker namespace block sorts after SnapshotSyncInfo because ordering is by the full
-        // dotted name, so ProtoModels.Snooker.* follows every ProtoModels.Sn... type name that
-        // sorts before it.
         knownTypes.Add(typeof(ProtoModels.ServerMessages.GGServerMessage), 189);
         knownTypes.Add(typeof(ProtoModels.ServerMessages.GGServerMessage.Attachment), 190);
         knownTypes.Add(typeof(ProtoModels.ServerMessages.GGServerMessage.Attachment.Params), 191);
@@ -234,6 +231,9 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         knownTypes.Add(typeof(ProtoModels.SkillLevel), 196);
         knownTypes.Add(typeof(ProtoModels.SkillType), 197);
         knownTypes.Add(typeof(ProtoModels.SnapshotSyncInfo), 198);
+        // The Snooker namespace block sorts after SnapshotSyncInfo because ordering is by the full
+        // dotted name, so ProtoModels.Snooker.* follows every ProtoModels.Sn... type name that
+        // sorts before it.
         knownTypes.Add(typeof(ProtoModels.Snooker.AccessFilter), 199);
         knownTypes.Add(typeof(ProtoModels.Snooker.BoardState), 200);
         knownTypes.Add(typeof(ProtoModels.Snooker.BoardState.BallState), 201);
@@ -331,10 +331,6 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         knownTypes.Add(typeof(ProtoModels.TournamentDAO), 293);
         knownTypes.Add(typeof(ProtoModels.TournamentScoreDAO), 294);
         knownTypes.Add(typeof(ProtoModels.Training), 295);
-        // Names that differ only in letter case, such as the lowercase userchallengeleaderboard
-        // here and at key 307, sort by ordinal character code, which places them after the
-        // capitalised UserChallengeBody and before UserChallengeLeaderboardResponse; keep that
-        // order when adding similar names.
         knownTypes.Add(typeof(ProtoModels.TrainingType), 296);
         knownTypes.Add(typeof(ProtoModels.UpdateLeadResponse), 297);
         knownTypes.Add(typeof(ProtoModels.UpdateLeadResponse.LeaderboardUpdate), 298);
@@ -345,6 +341,10 @@ public sealed partial class ProtoSerializer : ProtoBuf.Meta.TypeModel
         knownTypes.Add(typeof(ProtoModels.UserChallengeDetails), 303);
         knownTypes.Add(typeof(ProtoModels.UserChallengeDetails.PlayerInfo), 304);
         knownTypes.Add(typeof(ProtoModels.UserChallengeDetails.UserChallengeBody), 305);
+        // Names that differ only in letter case, such as the lowercase userchallengeleaderboard
+        // here and at key 307, sort as if they were one case, which places them after the
+        // capitalised UserChallengeBody and before UserChallengeLeaderboardResponse; keep that
+        // order when adding similar names.
         knownTypes.Add(typeof(ProtoModels.UserChallengeDetails.userchallengeleaderboard), 306);
         // This top-level userchallengeleaderboard is a different type from the nested one at key
         // 306 and must stay registered under its own key.
